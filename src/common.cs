@@ -1,0 +1,38 @@
+namespace Semitone
+{
+    using System;
+    using CamBam.Geom;
+    using CamBam.CAD;
+
+    internal class common
+    {
+        //Make rectangle
+        public Rect2F MakeRect2F(double left, double bottom, double right, double top)
+        {
+            return new Rect2F()
+            {
+                P1 = new Point2F(left, bottom),
+                P2 = new Point2F(right, top)
+            };
+        }
+
+        //Rotate Entity
+        public void DoRotate(Entity ent, double angle, Point3F centre)
+        {
+            Point3F point3F = centre;
+            Point3F xyz = new Point3F(0, 0, angle);
+            point3F = ent.GetCentroid();
+            ent.Transform.Translate(-point3F.X, -point3F.Y, -point3F.Z);
+            ent.Transform.RotZ(DegreesToRadians(angle));
+            ent.Transform.Translate(point3F.X, point3F.Y, point3F.Z);
+
+            //Apply Changes
+            if (ent.ApplyTransformation())
+                ent.Transform = Matrix4x4F.Identity;
+        }
+        private double DegreesToRadians(double angle)
+        {
+            return (Math.PI * angle / 180);
+        }
+    }
+}
