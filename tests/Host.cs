@@ -72,10 +72,13 @@ namespace Semitone.Tests
         public static Form1 Simulating(string name)
         {
             Form1 form = OpenSemitone();
-            Answer(() => form.Get<Button>("OpenImageBTN").PerformClick(), Photo(name));
-            form.Get<ComboBox>("ToolLibraryCombo").SelectedItem = "Default tools";
-            form.Get<ComboBox>("ToolCombo").SelectedItem = "V-cutter 60 deg";
-            form.Get<RadioButton>("SimulationRBTN").PerformClick();
+            Xunit.Assert.Empty(Answer(() =>
+            {
+                form.Get<Button>("OpenImageBTN").PerformClick();
+                form.Get<ComboBox>("ToolLibraryCombo").SelectedItem = "Default tools";
+                form.Get<ComboBox>("ToolCombo").SelectedItem = "V-cutter 60 deg";
+                form.Get<RadioButton>("SimulationRBTN").PerformClick();
+            }, Photo(name)));
             return form;
         }
     }
