@@ -32,7 +32,7 @@ namespace Semitone
             PointList points = new PointList();
             foreach (Point3F point in pattern.Points)
             {
-                if (point.X >= rect.P1.X && point.X <= rect.P2.X && point.Y >= rect.P1.Y && point.Y <= rect.P2.Y)
+                if (common.IsInside(rect, point))
                     points.Add(point);
             }
             return points;

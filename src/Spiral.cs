@@ -13,11 +13,12 @@ namespace Semitone
             double growth = spacing / (2 * Math.PI);   //radius gained per radian
             double reach = Math.Sqrt(Math.Pow(Math.Max(centre.X - rect.P1.X, rect.P2.X - centre.X), 2) + Math.Pow(Math.Max(centre.Y - rect.P1.Y, rect.P2.Y - centre.Y), 2));
 
+            common common = new common();
             PointList points = new PointList();
             for (double theta = 0; growth * theta <= reach; theta = NextTheta(centre, growth, theta, spacing))
             {
                 Point3F point = SpiralPoint(centre, growth, theta);
-                if (point.X >= rect.P1.X && point.X <= rect.P2.X && point.Y >= rect.P1.Y && point.Y <= rect.P2.Y)
+                if (common.IsInside(rect, point))
                     points.Add(point);
             }
             return points;

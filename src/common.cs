@@ -16,6 +16,12 @@ namespace Semitone
             };
         }
 
+        //Point within rectangle, edges included
+        public bool IsInside(Rect2F rect, Point3F point)
+        {
+            return point.X >= rect.P1.X && point.X <= rect.P2.X && point.Y >= rect.P1.Y && point.Y <= rect.P2.Y;
+        }
+
         //Rotate Entity
         public void DoRotate(Entity ent, double angle, Point3F centre)
         {
