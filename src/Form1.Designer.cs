@@ -307,7 +307,7 @@ namespace Semitone
 			1,
 			0,
 			0,
-			131072});
+			65536});
 			this.MaxHoleDiaUPDN.Location = new System.Drawing.Point(137, 84);
 			this.MaxHoleDiaUPDN.Maximum = new decimal(new int[] {
 			150,

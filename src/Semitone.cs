@@ -123,6 +123,8 @@ namespace Semitone
 		}
 		private static string getunits()
         {
+            view = CamBam.UI.CamBamUI.MainUI.ActiveView;
+            myfile = view.CADFile;
             return myfile.DrawingUnits.ToString();
         }
 		
@@ -137,8 +139,10 @@ namespace Semitone
 				if (openFileDialog1.ShowDialog() == DialogResult.OK)
 				{
                     ImageFilePathTB.Text = openFileDialog1.FileName;
-                    SourceImageBitmap = new Bitmap(openFileDialog1.FileName);
-                    OriginalImagePictureBox.Image = new Bitmap(openFileDialog1.FileName);
+                    Image previous = OriginalImagePictureBox.Image;
+                    SourceImageBitmap = new Bitmap(new MemoryStream(File.ReadAllBytes(openFileDialog1.FileName)));
+                    OriginalImagePictureBox.Image = SourceImageBitmap;
+                    if (previous != null) previous.Dispose();
 					ImageInfoLBL.Text = SourceImageBitmap.Width.ToString()+" x "+SourceImageBitmap.Height.ToString();
                     FileTitle = Path.GetFileNameWithoutExtension(openFileDialog1.FileName);
 					
@@ -153,6 +157,7 @@ namespace Semitone
 		}
 		void InitialiseSimulation()
 		{
+			if (SimulationBitmap != null) SimulationBitmap.Dispose();
 			SimulationBitmap = new Bitmap(SourceImageBitmap.Width, SourceImageBitmap.Height);
 			SimulationPictureBox.Image = SimulationBitmap;
 			AspectRatio = (double)SourceImageBitmap.Height / (double)SourceImageBitmap.Width;
@@ -203,6 +208,8 @@ namespace Semitone
 			if (tabControl1.SelectedIndex == 2) TargetRawPointlist = MakePoints.GenerateRawPoints(rect, (double)(double)SpacingUPDN.Value, (double)(double)ResolutionUPDN.Value, (double)(double)LinesAngleUPDN.Value, Offset2CB.Checked);
 			
 			float brightness = 0;
+			MaxBrightness = 0;
+			MinBrightness = 1;
             CamBam.CAD.PointList SourceRawPointlist = new CamBam.CAD.PointList();
 			int c = 0;
 			foreach(Point3F point in TargetRawPointlist.Points)
@@ -221,7 +228,7 @@ namespace Semitone
 			SourceCookedPointlist = new CamBam.CAD.PointList();
 			TargetCookedPointlist = new CamBam.CAD.PointList();
 			
-			double slope = 1 / (MaxBrightness -MinBrightness);
+			double slope = MaxBrightness > MinBrightness ? 1 / (MaxBrightness -MinBrightness) : 0;
 			double yIntercept = 1 - (slope * MaxBrightness);
 			double Zvalue = 0;
 			double Zdepth = 0;
@@ -303,6 +310,9 @@ namespace Semitone
 					}
                 }
 			}
+			background.Dispose();
+			drawbrush.Dispose();
+			xpen.Dispose();
 			SimulationPictureBox.Refresh();
 			ImageInfoLBL.Text = TargetCookedPointlist.Points.Count.ToString()+TextTranslation.Translate(" Points");
 		}
@@ -339,15 +349,16 @@ namespace Semitone
 					if (tool.ToolProfile == ToolProfiles.Vcutter)
                     {
 						ToolAngle = tool.VeeAngle;
-                        GetZPenetrationRange();
                         
 						Selected_Tool_num = tool.Index;
 						ToolVAngleTB.Text = tool.VeeAngle.ToString();
 						if (ToolAngle == 0 || ToolAngle > 90)
                         {
+							ToolAngle = 0;
 							MessageBox.Show(TextTranslation.Translate("V Angle Error"));
 							break;
 						}
+                        GetZPenetrationRange();
 						UpdateData();
 						DrawSimulation();
 					}

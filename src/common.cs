@@ -27,7 +27,6 @@ namespace Semitone
         {
             Point3F point3F = centre;
             Point3F xyz = new Point3F(0, 0, angle);
-            point3F = ent.GetCentroid();
             ent.Transform.Translate(-point3F.X, -point3F.Y, -point3F.Z);
             ent.Transform.RotZ(DegreesToRadians(angle));
             ent.Transform.Translate(point3F.X, point3F.Y, point3F.Z);

@@ -48,6 +48,8 @@ namespace Semitone
         {
             String name = DesiredName;
             Int32 num = 1;
+            view = CamBamUI.MainUI.ActiveView;
+            myfile = view.CADFile;
 
             while (myfile.HasLayer(name))
             {

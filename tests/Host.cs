@@ -8,6 +8,7 @@ namespace Semitone.Tests
     using System.Reflection;
     using System.Windows.Forms;
     using CamBam;
+    using CamBam.CAD;
     using CamBam.UI;
 
     //CamBam's stand-in started as the example starts it, and the Semitone window driven through its own controls
@@ -26,15 +27,24 @@ namespace Semitone.Tests
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        //A photo dark on the left and light on the right, saved as name.png
-        public static string Photo(string name)
+        //A drawing opened in CamBam's view, as File > Open does
+        public static void OpenDrawing(CADFile file)
+        {
+            UI.ActiveView.GetType().GetProperty("CADFile").SetValue(UI.ActiveView, file);
+        }
+
+        //A photo from darkest grey on the left to lightest on the right, saved as name.png
+        public static string Photo(string name, int darkest = 0, int lightest = 255)
         {
             string path = Path.Combine(Path.GetTempPath(), name + ".png");
             using (Bitmap bitmap = new Bitmap(300, 200))
             {
                 for (int x = 0; x < bitmap.Width; x++)
+                {
+                    int grey = darkest + x * (lightest - darkest) / 299;
                     for (int y = 0; y < bitmap.Height; y++)
-                        bitmap.SetPixel(x, y, Color.FromArgb(x * 255 / 299, x * 255 / 299, x * 255 / 299));
+                        bitmap.SetPixel(x, y, Color.FromArgb(grey, grey, grey));
+                }
                 bitmap.Save(path);
             }
             return path;

@@ -66,6 +66,12 @@ namespace Semitone.Tests
             }
             foreach (Point3F corner in new[] { new Point3F(1, 1, 0), new Point3F(61, 1, 0), new Point3F(1, 41, 0), new Point3F(61, 41, 0) })
                 Assert.Contains(points, p => Distance(p, corner) < 3);
+
+            //turned about the middle of the rect: half a turn lays an offset grid on itself
+            Rect2F rect = new common().MakeRect2F(0.5, 0.5, 61.5, 41.5);
+            Func<double, IEnumerable<string>> grid = angle => new MakePoints().GenerateRawPoints(rect, 3, 2, angle, true).Points
+                .Select(p => Math.Round(p.X, 6) + " " + Math.Round(p.Y, 6)).OrderBy(s => s);
+            Assert.Equal(grid(0), grid(180));
         }
 
         [Fact]

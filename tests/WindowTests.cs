@@ -89,6 +89,19 @@ namespace Semitone.Tests
             form.Get<RadioButton>("ImageRBTN").PerformClick();
             Assert.True(form.Get<PictureBox>("OriginalImagePictureBox").Visible);
             Assert.Equal("300 x 200", form.Get<Label>("ImageInfoLBL").Text);
+
+            //each photo's own darkest grey is carved at full depth, and a uniform photo not at all
+            Func<string, double[]> depths = photo =>
+            {
+                Host.Answer(() => form.Get<Button>("OpenImageBTN").PerformClick(), photo);
+                form.Get<RadioButton>("SimulationRBTN").PerformClick();
+                return form.Get<PointList>("TargetCookedPointlist").Points.Select(p => p.Z).ToArray();
+            };
+            Assert.Equal(-1.5 / Math.Tan(Math.PI / 6), depths(Host.Photo("grey", 128)).Min(), 6);
+            form.Get<TabControl>("tabControl1").SelectedIndex = 2;
+            double[] uniform = depths(Host.Photo("black", 0, 0));
+            Assert.NotEmpty(uniform);
+            Assert.All(uniform, z => Assert.Equal(0, z));
         }
 
         [Fact]
@@ -125,6 +138,14 @@ namespace Semitone.Tests
 
             Assert.Same(active, drawing.ActiveLayer);
             Assert.Contains("MOPEngrave carve_1: tool 2, primitives " + engraving.ID, output.ToString());
+
+            //once another drawing is open, the next layer and operation go into it
+            CADFile other = new CADFile();
+            Host.OpenDrawing(other);
+            try { form.Get<Button>("MOpBTN").PerformClick(); }
+            finally { Host.OpenDrawing(drawing); }
+            Assert.Single(other.Layers.Single(l => l.Name == "carve").Entities);
+            Assert.Equal("carve", Assert.Single(other.MachineOps).Name);
         }
 
         [Fact]
@@ -146,6 +167,10 @@ namespace Semitone.Tests
             {
                 drawing.DrawingUnits = Units.Millimeters;
             }
+            //a new inch drawing, opened after Semitone has seen a millimetre one
+            Host.OpenDrawing(new CADFile { DrawingUnits = Units.Inches });
+            try { Assert.Equal(12m, Host.OpenSemitone().Get<NumericUpDown>("WidthUPDN").Value); }
+            finally { Host.OpenDrawing(drawing); }
         }
 
         [Fact]
