@@ -91,7 +91,7 @@ namespace Semitone
 				
 				case "Inches":
 				WidthUPDN.DecimalPlaces = 3;
-				WidthUPDN.Value=(decimal)(12);
+				WidthUPDN.Value=12;
 				WidthUPDN.Increment= (decimal)(0.125);
 				WidthUPDN.Maximum= 120;
 				WidthUPDN.Minimum= (decimal)(0.125);
@@ -192,7 +192,7 @@ namespace Semitone
             Spiral MakeSpiral = new Spiral();
 			common common = new common();
 			TargetRawPointlist = new CamBam.CAD.PointList();
-			double TargetAreaWidth = (double)(double)WidthUPDN.Value;
+			double TargetAreaWidth = (double)WidthUPDN.Value;
 			double TargetAreaHeight = TargetAreaWidth * AspectRatio;
 			SpiralXUPDN.Maximum = (decimal)(TargetAreaWidth);
 			SpiralYUPDN.Maximum = (decimal)(TargetAreaHeight);
@@ -203,9 +203,9 @@ namespace Semitone
 			
 			HeightTB.Text = TargetAreaHeight.ToString();
 			
-			if (tabControl1.SelectedIndex == 0) TargetRawPointlist = MakePoints.GenerateRawPoints(rect, (double)(double)SpacingUPDN.Value, (double)(double)SpacingUPDN.Value, (double)(double)AngleUPDN.Value,OffsetCB.Checked);
-			if (tabControl1.SelectedIndex == 1) TargetRawPointlist = MakeSpiral.CookedSpiralPointlist(rect, (double)(double)SpacingUPDN.Value, new Point2F((double)(double)SpiralXUPDN.Value, (double)(double)SpiralYUPDN.Value));
-			if (tabControl1.SelectedIndex == 2) TargetRawPointlist = MakePoints.GenerateRawPoints(rect, (double)(double)SpacingUPDN.Value, (double)(double)ResolutionUPDN.Value, (double)(double)LinesAngleUPDN.Value, Offset2CB.Checked);
+			if (tabControl1.SelectedIndex == 0) TargetRawPointlist = MakePoints.GenerateRawPoints(rect, (double)SpacingUPDN.Value, (double)SpacingUPDN.Value, (double)AngleUPDN.Value,OffsetCB.Checked);
+			if (tabControl1.SelectedIndex == 1) TargetRawPointlist = MakeSpiral.CookedSpiralPointlist(rect, (double)SpacingUPDN.Value, new Point2F((double)SpiralXUPDN.Value, (double)SpiralYUPDN.Value));
+			if (tabControl1.SelectedIndex == 2) TargetRawPointlist = MakePoints.GenerateRawPoints(rect, (double)SpacingUPDN.Value, (double)ResolutionUPDN.Value, (double)LinesAngleUPDN.Value, Offset2CB.Checked);
 			
 			float brightness = 0;
 			MaxBrightness = 0;
@@ -376,7 +376,7 @@ namespace Semitone
         }
         void GetZPenetrationRange()
         {
-            MaxToolPenetration = (double)(double)MaxHoleDiaUPDN.Value / 2 / Math.Tan(DegreesToRadians(ToolAngle / 2));
+            MaxToolPenetration = (double)MaxHoleDiaUPDN.Value / 2 / Math.Tan(DegreesToRadians(ToolAngle / 2));
             MaxZDepthTB.Text = (-1 * MaxToolPenetration).ToString();
         }
         double invert(double value)
