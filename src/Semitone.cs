@@ -211,7 +211,6 @@ namespace Semitone
 			MaxBrightness = 0;
 			MinBrightness = 1;
             CamBam.CAD.PointList SourceRawPointlist = new CamBam.CAD.PointList();
-			int c = 0;
 			foreach(Point3F point in TargetRawPointlist.Points)
 			{
 				double SourceImagePointX = point.X * SourceTargetRatio;
@@ -223,7 +222,6 @@ namespace Semitone
 				MinBrightness = Math.Min(brightness, MinBrightness);
 
 				SourceRawPointlist.Add(new Point3F(SourceImagePointX, SourceImagePointY, brightness));
-				c++;
 			}
 			SourceCookedPointlist = new CamBam.CAD.PointList();
 			TargetCookedPointlist = new CamBam.CAD.PointList();

@@ -25,11 +25,9 @@ namespace Semitone
         //Rotate Entity
         public void DoRotate(Entity ent, double angle, Point3F centre)
         {
-            Point3F point3F = centre;
-            Point3F xyz = new Point3F(0, 0, angle);
-            ent.Transform.Translate(-point3F.X, -point3F.Y, -point3F.Z);
+            ent.Transform.Translate(-centre.X, -centre.Y, -centre.Z);
             ent.Transform.RotZ(DegreesToRadians(angle));
-            ent.Transform.Translate(point3F.X, point3F.Y, point3F.Z);
+            ent.Transform.Translate(centre.X, centre.Y, centre.Z);
 
             //Apply Changes
             if (ent.ApplyTransformation())
