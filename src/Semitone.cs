@@ -235,7 +235,7 @@ namespace Semitone
 			for (int n = 0; n < SourceRawPointlist.Points.Count; n++)
             {
                 
-                Zvalue = (slope * SourceRawPointlist.Points[n].Z) + yIntercept -1 ; // the result is negative a negative number ranging from Zero to 1. We can use this zeroing as the material thickness on the Z axis.
+                Zvalue = (slope * SourceRawPointlist.Points[n].Z) + yIntercept -1 ; // the result is a negative number ranging from Zero to 1. We can use this zeroing as the material thickness on the Z axis.
 
                 Zdepth = MaxToolPenetration * Zvalue;
 
